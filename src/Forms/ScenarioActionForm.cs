@@ -250,7 +250,7 @@ namespace Dwm.Forms
                     Interval = Convert.ToInt32(nudStealthInterval.Value),// Stealth Action
 
                     //keyboard mouse options
-                    KbJumpToTheEnd = cbJumpToTheEnd.Text,                   // "End" || "Ctrl + End" || "(Ctrl + End) & Down Arrow"
+                    KbJumpToTheEnd = checkJumpToTheEnd.Checked ? cbJumpToTheEnd.Text : string.Empty, // "End" || "Ctrl + End" || "(Ctrl + End) & Down Arrow" || "" when not ticked
 
                     //mouse options
                     MouseEnableClick = checkMouseMouseClick.Checked,        // "true" || "false"
