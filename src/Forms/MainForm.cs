@@ -16,14 +16,8 @@ namespace Dwm.Forms
             InitializeComponent();
 
             //the scenario table needs this form for TopMost and as the parent of its dialogs
-            ScenarioTable = new ScenarioTable(this) { Dock = DockStyle.Fill };
-            tpScenarios.Controls.Add(ScenarioTable);
+            tpScenarios.Controls.Add(new ScenarioTable(this) { Dock = DockStyle.Fill });
         }
-
-        /// <summary>
-        /// The scenario list shown on the Scenarios tab.
-        /// </summary>
-        public ScenarioTable ScenarioTable { get; }
 
         private void checkAlwaysOnTop_CheckedChanged(object sender, EventArgs e)
         {
