@@ -76,7 +76,7 @@ namespace Dwm.Forms
             this.tplCryptoTwoSides.ColumnCount = 2;
             this.tplCryptoTwoSides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
             this.tplCryptoTwoSides.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tplCryptoTwoSides.Controls.Add(this.pictureBox1, 0, 0);
+            this.tplCryptoTwoSides.Controls.Add(this.pictureBox1, 1, 0);
             this.tplCryptoTwoSides.Controls.Add(this.pbBinance, 0, 0);
             this.tplCryptoTwoSides.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tplCryptoTwoSides.Location = new System.Drawing.Point(6, 6);

@@ -116,14 +116,14 @@ namespace Dwm.ScenariosJSON
         /// </summary>
         public void Insert(ScenarioAction action)
         {
-            var allActions = GetAll();
+            var allActions = ReadAllForWrite();
             allActions.Add(action);
             SaveAll(allActions);
         }
 
         public void DeleteScenario(string scenarioName)
         {
-            var allActions = GetAll();
+            var allActions = ReadAllForWrite();
             // The file is rewritten even when no name matches.
             allActions.RemoveAll(a => a.ScenarioName.Equals(scenarioName, StringComparison.OrdinalIgnoreCase));
             SaveAll(allActions);
@@ -131,7 +131,7 @@ namespace Dwm.ScenariosJSON
 
         public void UpdateScenarioActions(string scenarioName, List<ScenarioAction> newActions)
         {
-            var allActions = GetAll();
+            var allActions = ReadAllForWrite();
             // Remove all existing actions for this scenario
             allActions.RemoveAll(a => a.ScenarioName.Equals(scenarioName, StringComparison.OrdinalIgnoreCase));
             // Add the new ones
@@ -139,6 +139,15 @@ namespace Dwm.ScenariosJSON
             // The replaced steps move to the end of the file, in the order of newActions. A null
             // newActions throws before saving, which leaves the file unchanged.
             SaveAll(allActions);
+        }
+
+        /// <summary>
+        /// Unlike GetAll, a read failure is passed on, so a write never replaces the stored steps
+        /// with an empty list.
+        /// </summary>
+        private List<ScenarioAction> ReadAllForWrite()
+        {
+            return File.Exists(_filePath) ? SimpleJsonParser.Deserialize(File.ReadAllText(_filePath)) : new List<ScenarioAction>();
         }
 
         private void SaveAll(List<ScenarioAction> actions)

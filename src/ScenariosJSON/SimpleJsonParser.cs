@@ -71,6 +71,13 @@ namespace Dwm.ScenariosJSON
                     var parsedAction = ParseObject(json, ref index);
                     if (parsedAction != null) results.Add(parsedAction);
                 }
+                else
+                {
+                    // Any other element, such as a number, is passed over; a stray brace alone.
+                    int start = index;
+                    ParseValueRaw(json, ref index);
+                    if (index == start) index++;
+                }
 
                 SkipWhitespace(json, ref index);
                 if (index < json.Length && json[index] == ',') index++;
@@ -98,6 +105,8 @@ namespace Dwm.ScenariosJSON
                     index++;
                     break;
                 }
+                // An object left open ends at the array's close, which the caller reads.
+                if (json[index] == ']') break;
 
                 string key = ParseString(json, ref index);
                 SkipWhitespace(json, ref index);

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using Dwm.ScenariosJSON;
 using Xunit;
 
@@ -37,6 +38,15 @@ namespace Dwm.Tests
             });
             Assert.Equal(new[] { "B0", "C0", "A1", "A2" }, database.GetAll().Select(a => a.ScenarioName + a.Interval));
             database.DeleteScenario("c");
+            Assert.Equal(new[] { "B", "A", "A" }, database.GetAll().Select(a => a.ScenarioName));
+
+            // a write while the file cannot be read fails and leaves the stored steps alone
+            using (new FileStream(DatabasePath, FileMode.Open, FileAccess.Read, FileShare.Write))
+            {
+                Assert.ThrowsAny<IOException>(() => database.Insert(new ScenarioAction { ScenarioName = "D" }));
+                Assert.ThrowsAny<IOException>(() => database.DeleteScenario("b"));
+                Assert.ThrowsAny<IOException>(() => database.UpdateScenarioActions("b", new List<ScenarioAction>()));
+            }
             Assert.Equal(new[] { "B", "A", "A" }, database.GetAll().Select(a => a.ScenarioName));
 
             // a folder in the file's place cannot be read
@@ -91,6 +101,14 @@ namespace Dwm.Tests
             Assert.Equal(("Walk", null, 0, false), (action.ScenarioName, action.Action, action.Interval, action.MouseEnableClick));
             Assert.Empty(SimpleJsonParser.Deserialize("{ \"ScenarioName\": \"Walk\" }"));
             Assert.Empty(SimpleJsonParser.Deserialize(""));
+
+            // elements that are not objects and a stray brace are passed over, and an object left
+            // open ends at the array's close
+            List<ScenarioAction> parsed = null;
+            var parse = new Thread(() => parsed = SimpleJsonParser.Deserialize("[ 1, \"x\" }, { \"ScenarioName\": \"Walk\" ]")) { IsBackground = true };
+            parse.Start();
+            Assert.True(parse.Join(5000), "The parser did not finish.");
+            Assert.Equal("Walk", parsed.Single().ScenarioName);
             Assert.Equal("[]", SimpleJsonParser.Serialize(new List<ScenarioAction>()));
         }
     }
