@@ -278,7 +278,7 @@ namespace Dwm.Forms
                 ScenarioDatabase.Insert(action);
 
                 //update the table datagridview
-                ScenarioTable.UpateScenarioDataGrid();
+                ScenarioTable.UpdateScenarioDataGrid();
 
                 // Close the form
                 this.Close();

@@ -31,13 +31,13 @@ namespace Dwm.Tabs
 
         private void ScenarioTable_Load(object sender, EventArgs e)
         {
-            UpateScenarioDataGrid();
+            UpdateScenarioDataGrid();
         }
 
         /// <summary>
         /// Reloads the grid from scenarios.json; called by the scenario dialog after a save.
         /// </summary>
-        public void UpateScenarioDataGrid()
+        public void UpdateScenarioDataGrid()
         {
             dgvScenarios.DataSource = ScenarioDatabase.GetAllForView();
         }
