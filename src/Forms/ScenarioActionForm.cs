@@ -92,17 +92,16 @@ namespace Dwm.Forms
 
                 if (dialog.ShowDialog() == DialogResult.OK) //user picked a file
                 {
-                    string selectedTextFile = dialog.FileName;
-                    tbPathTextFile.Text = selectedTextFile;
+                    tbPathTextFile.Text = dialog.FileName;
                 }
             }
         }
 
         //-----------------------------------Mouse and Keyboard Buttons----------------------------------------//
-        private void CaptureCursorPosition(Action<System.Drawing.Point> onCaptured)
+        private void CaptureCursorPosition(Action<Point> onCaptured)
         {
             // Force crosshair cursor globally before capture starts
-            Dwm.SystemHooks.MouseHook.SetGlobalCrosshairCursor();
+            MouseHook.SetGlobalCrosshairCursor();
 
             //record states, minimize, then recover state
             var prevParentState = ParentForm?.WindowState ?? FormWindowState.Normal;
@@ -123,10 +122,10 @@ namespace Dwm.Forms
                 // on the UI thread.
                 BeginInvoke(new Action(() =>
                 {
-                    Dwm.SystemHooks.MouseHook.StartCapture(pt =>
+                    MouseHook.StartCapture(pt =>
                     {
                         // Restore cursor as soon as capture finishes
-                        Dwm.SystemHooks.MouseHook.RestoreGlobalCursor();
+                        MouseHook.RestoreGlobalCursor();
 
                         // Form state and the numeric boxes may only be touched on the UI thread,
                         // so the restore and callback are marshalled there.
