@@ -122,7 +122,7 @@ namespace Dwm.Forms
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Crypto (USDT, BTC, ETH)";
-            this.Load += new System.EventHandler(this.ProcessForm_Load);
+            this.Load += new System.EventHandler(this.CryptoForm_Load);
             this.tlpDonation.ResumeLayout(false);
             this.tplCryptoTwoSides.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

@@ -26,7 +26,7 @@ namespace Dwm.Forms
             ControlName = controlName;
         }
 
-        private void ProcessForm_Load(object sender, EventArgs e)
+        private void CryptoForm_Load(object sender, EventArgs e)
         {
             // Matching TopMost keeps this window from opening behind an always-on-top main form.
             TopMost = ParentForm.TopMost;

@@ -108,7 +108,7 @@ namespace Dwm.Forms
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Support Project";
-            this.Load += new System.EventHandler(this.ProcessForm_Load);
+            this.Load += new System.EventHandler(this.DonateForm_Load);
             this.tlpDonation.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -21,7 +21,7 @@ namespace Dwm.Forms
             ControlName = controlName;
         }
 
-        private void ProcessForm_Load(object sender, EventArgs e)
+        private void DonateForm_Load(object sender, EventArgs e)
         {
             // Matching TopMost keeps this window from opening behind an always-on-top main form.
             TopMost = ParentForm.TopMost;
