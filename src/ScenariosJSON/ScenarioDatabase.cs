@@ -88,20 +88,20 @@ namespace Dwm.ScenariosJSON
                 return $"Interval (seconds): {scenario.Interval}";
             }
 
-            int requireCombinationClick = (scenario.KbEnableClick1 ? 1 : 0) + (scenario.KbEnableClick2 ? 1 : 0);
+            int enabledClickCount = (scenario.KbEnableClick1 ? 1 : 0) + (scenario.KbEnableClick2 ? 1 : 0);
             
-            string describeCustomCombination;
-            switch (requireCombinationClick)
+            string describeClicks;
+            switch (enabledClickCount)
             {
-                case 1: describeCustomCombination = "Before Mouse: Yes, "; break;
+                case 1: describeClicks = "Before Mouse: Yes, "; break;
                 // "Yes+" marks that both optional clicks are set.
-                case 2: describeCustomCombination = "Before Mouse: Yes+, "; break;
-                default: describeCustomCombination = string.Empty; break;
+                case 2: describeClicks = "Before Mouse: Yes+, "; break;
+                default: describeClicks = string.Empty; break;
             }
 
             string describeJumpTo = !string.IsNullOrEmpty(scenario.KbJumpToTheEnd) ? $"Jump: {scenario.KbJumpToTheEnd}, " : string.Empty;
 
-            return describeCustomCombination + describeJumpTo + "File:" + scenario.FilePath;
+            return describeClicks + describeJumpTo + "File:" + scenario.FilePath;
         }
 
         public List<ScenarioAction> GetByScenarioName(string scenarioName)
