@@ -5,10 +5,10 @@ namespace Dwm.Helpers
     public static class TableLayoutPanelHelper
     {
         /// <summary>
-        /// The AnchorStyles argument is not used; with Dock and Anchor both None the control sits
+        /// The anchorStyles argument is not used; with Dock and Anchor both None the control sits
         /// centred in its cell.
         /// </summary>
-        public static void AddControlToCenter(TableLayoutPanel panel, Control control, int column, int row, AnchorStyles AnchorStyles)
+        public static void AddControlToCenter(TableLayoutPanel panel, Control control, int column, int row, AnchorStyles anchorStyles)
         {
             control.Dock = DockStyle.None;
             control.Anchor = AnchorStyles.None;
